@@ -1,4 +1,3 @@
-using GarteRex.Interfaces.Entities.Cve2.Bradefen;
 using System;
 using System.Runtime.Serialization;
 

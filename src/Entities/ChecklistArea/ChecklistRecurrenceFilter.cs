@@ -1,4 +1,3 @@
-using GarteRex.Interfaces.Entities.Cve2.Bradefen;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 

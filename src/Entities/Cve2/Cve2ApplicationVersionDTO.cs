@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace GarteRex.WebServices.Core.Entities.Cve2
+{
+    [DataContract]
+    public class Cve2ApplicationVersionDTO : BaseDTO
+    {
+    }
+}

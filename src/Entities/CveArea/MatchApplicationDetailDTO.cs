@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace GarteRex.WebServices.Core.Entities.CveArea
+{
+    [DataContract]
+    public class MatchApplicationDetailDTO : BaseDTO
+    {
+    }
+}

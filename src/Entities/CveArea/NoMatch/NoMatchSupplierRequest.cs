@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace GarteRex.WebServices.Core.Entities.CveArea.NoMatch
+{
+    [DataContract]
+    public class NoMatchSupplierRequest
+    {
+    }
+}

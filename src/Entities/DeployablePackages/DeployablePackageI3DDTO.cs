@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace GarteRex.WebServices.Core.Entities.DeployablePackages
+{
+    [DataContract]
+    public class DeployablePackageI3DDTO : BaseDTO
+    {
+    }
+}

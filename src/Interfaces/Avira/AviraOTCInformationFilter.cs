@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace GarteRex.Interfaces.Avira
+{
+    [DataContract]
+    public class AviraOTCInformationFilter
+    {
+    }
+}

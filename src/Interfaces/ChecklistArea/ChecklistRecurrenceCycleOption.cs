@@ -1,0 +1,10 @@
+namespace GarteRex.Interfaces.ChecklistArea
+{
+    public enum ChecklistRecurrenceCycleOption
+    {
+        Daily,
+        Weekly,
+        Monthly,
+        Yearly
+    }
+}

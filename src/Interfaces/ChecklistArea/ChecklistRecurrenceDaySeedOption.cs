@@ -1,0 +1,6 @@
+namespace GarteRex.Interfaces.ChecklistArea
+{
+    public enum ChecklistRecurrenceDaySeedOption
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace GarteRex.Interfaces.ChecklistArea
+{
+    public enum ChecklistRecurrenceMonthlyOption
+    {
+        DayFromMonth,
+        DaySeedOption
+    }
+}

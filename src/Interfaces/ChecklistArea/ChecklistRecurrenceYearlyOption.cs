@@ -1,0 +1,8 @@
+namespace GarteRex.Interfaces.ChecklistArea
+{
+    public enum ChecklistRecurrenceYearlyOption
+    {
+        DayFromMonth,
+        DaySeedOption
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace GarteRex.Interfaces.DeployablePackages
+{
+    [DataContract]
+    public class DeployablePackageFilter
+    {
+    }
+}

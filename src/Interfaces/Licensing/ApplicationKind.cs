@@ -1,0 +1,9 @@
+namespace GarteRex.Interfaces.Licensing
+{
+    public enum ApplicationKind
+    {
+        DeployablePackageHistoryTool,
+        DeployableVersionHistoryTool,
+        CVEHistory
+    }
+}

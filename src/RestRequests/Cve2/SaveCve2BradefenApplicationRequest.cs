@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace GarteRex.WebServices.Core.RestRequests.Cve2
+{
+    [DataContract]
+    public class SaveCve2BradefenApplicationRequest
+    {
+    }
+}

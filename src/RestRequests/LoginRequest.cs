@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace GarteRex.WebServices.Core.RestRequests
+{
+    [DataContract]
+    public class LoginRequest
+    {
+    }
+}
