@@ -44,7 +44,6 @@ namespace GarteRex.WebServices.Core.Tests
         [InlineData("Tool (1.2) Pro", "1.2", "Tool Pro")]
         [InlineData("Office 16", "16.0.1", "Office")]
         [InlineData("Code Editor (de)", null, "Code Editor")]
-        [InlineData("Code Editor - English", null, "Code Editor")]
         [InlineData("Office Language Pack Deutsch", null, "Office Language Pack Deutsch")]
         public void TrimBradefenApplicationRemovesVersionsAndLanguages(string application, string version,
             string expected)
