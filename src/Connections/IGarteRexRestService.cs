@@ -159,10 +159,12 @@ namespace GarteRex.WebServices.Core.Connections
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "SaveNewstickerDetails")]
+        [Authenticate]
         Response<NewstickerDetailDTO> SaveNewstickerDetails(Request<NewstickerDetailDTO> request);
 
         [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "DeleteNewstickerDetailsByFilter")]
+        [Authenticate]
         Response DeleteNewstickerDetailsByFilter(Request<NewstickerDetailFilter> request);
 
         [OperationContract]

@@ -43,7 +43,9 @@ namespace GarteRex.WebServices.Core.Tests
         [InlineData("Tool 1.2", "1.2", "Tool")]
         [InlineData("Tool (1.2) Pro", "1.2", "Tool Pro")]
         [InlineData("Office 16", "16.0.1", "Office")]
+        [InlineData("Office 2016", "16", "Office 2016")]
         [InlineData("Code Editor (de)", null, "Code Editor")]
+        [InlineData("Contoso Reader English Edition", null, "Contoso Reader Edition")]
         [InlineData("Office Language Pack Deutsch", null, "Office Language Pack Deutsch")]
         public void TrimBradefenApplicationRemovesVersionsAndLanguages(string application, string version,
             string expected)

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using GarteRex.WebServices.Core.Connections;
 using GarteRex.WebServices.Core.Entities;
 using GarteRex.WebServices.Core.Entities.ChecklistArea;
+using GarteRex.WebServices.Core.Entities.NewsArea;
 using GarteRex.WebServices.Core.Messages;
 using GarteRex.WebServices.Core.RestRequests;
 using GarteRexServer;
@@ -75,6 +76,20 @@ namespace GarteRex.WebServices.Core.Tests
                 });
             Assert.Null(back.WorkstepTemplateI3D);
             Assert.True(valid.Result[0]);
+        }
+
+        [Fact]
+        public async Task NewstickerSaveAndDeleteNeedATicket()
+        {
+            GarteRexWebService client = new GarteRexWebService(_service.Address);
+
+            Response<NewstickerDetailDTO> saved = await client.CallAsync(s =>
+                s.SaveNewstickerDetails(new Request<NewstickerDetailDTO> {Data = new NewstickerDetailDTO()}));
+            Response deleted = await client.CallAsync(s =>
+                s.DeleteNewstickerDetailsByFilter(new Request<NewstickerDetailFilter>()));
+
+            Assert.Equal(StatusCode.InvalidTicket, saved.Status);
+            Assert.Equal(StatusCode.InvalidTicket, deleted.Status);
         }
 
         [Theory]

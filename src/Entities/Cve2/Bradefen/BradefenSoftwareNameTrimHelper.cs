@@ -88,16 +88,17 @@ namespace GarteRex.WebServices.Core.Entities.Cve2.Bradefen
             // The parenthesised form is removed first so no empty "()" is left behind, for example
             // "Tool (1.2)" with version "1.2" becomes "Tool ".
             application = application.Replace("(" + version + ")", "");
-            // The guard is needed because Replace throws on an empty search string.
+            // The guard skips an empty version, which would match everywhere. The version is only
+            // removed where no letter, digit or dot touches it, so version "16" leaves "2016" whole.
             if (version.Length > 0)
             {
-                application = application.Replace(version, "");
+                application = Regex.Replace(application, @"(?<![\w.])" + Regex.Escape(version) + @"(?![\w.])", "");
             }
             // Removes any leftover dotted or dashed number such as " v1.2.3" or " (10-4)", so
             // versions that differ from the Version field are still dropped.
             application = Regex.Replace(application, "[ -]{0,}[ (]{0,}[ v]{0,}[ (]{0,}[0-9]{1,5}[.-]{1}[0-9]{1,5}([.-]{1}[0-9]{1,5}){0,2}[ )]{0,}", " ");
             application = Regex.Replace(application, @"[ ]{2,}", " ");
-            application = this.ReplaceCompanyType(application, "version");
+            application = this.ReplaceCompanyType(application, @"\bversion");
 
             // Also drops a bare major number left in the name, for example "Office 16" with
             // version "16.0.1" becomes "Office".
@@ -148,8 +149,9 @@ namespace GarteRex.WebServices.Core.Entities.Cve2.Bradefen
         private string ReplaceLanuageInApplicationName(string applicationName, string lang)
         {
             // A tag only matches after a space and must end at a space or at the end of the
-            // string, so "de" inside "Code" is left alone.
-            return Regex.Replace(applicationName, "[-]{0,1} [(]{0,1}" + lang + "[)]{0,1}([ ]{1,}|$)", "", RegexOptions.IgnoreCase);
+            // string, so "de" inside "Code" is left alone. It becomes one space, so the words
+            // around it stay apart.
+            return Regex.Replace(applicationName, "[-]{0,1} [(]{0,1}" + lang + "[)]{0,1}([ ]{1,}|$)", " ", RegexOptions.IgnoreCase);
         }
 
         /// <summary>
