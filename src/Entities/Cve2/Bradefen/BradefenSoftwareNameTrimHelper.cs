@@ -122,31 +122,31 @@ namespace GarteRex.WebServices.Core.Entities.Cve2.Bradefen
             // languages
             if (!application.ToLower().Contains("language") && !application.ToLower().Contains("sprach"))
             {
-                application = this.ReplaceLanuageInApplicationName(application, "en-us");
-                application = this.ReplaceLanuageInApplicationName(application, "de");
-                application = this.ReplaceLanuageInApplicationName(application, "English");
-                application = this.ReplaceLanuageInApplicationName(application, "Français");
-                application = this.ReplaceLanuageInApplicationName(application, "Deutsch");
-                application = this.ReplaceLanuageInApplicationName(application, "German");
-                application = this.ReplaceLanuageInApplicationName(application, "deu");
-                application = this.ReplaceLanuageInApplicationName(application, "enu");
-                application = this.ReplaceLanuageInApplicationName(application, "čeština");
-                application = this.ReplaceLanuageInApplicationName(application, "CHS");
-                application = this.ReplaceLanuageInApplicationName(application, "CSY");
-                application = this.ReplaceLanuageInApplicationName(application, "FIN");
-                application = this.ReplaceLanuageInApplicationName(application, "FRA");
-                application = this.ReplaceLanuageInApplicationName(application, "KOR");
-                application = this.ReplaceLanuageInApplicationName(application, "NOR");
-                application = this.ReplaceLanuageInApplicationName(application, "suomi");
-                application = this.ReplaceLanuageInApplicationName(application, "한국어");
-                application = this.ReplaceLanuageInApplicationName(application, "简体中文");
+                application = this.ReplaceLanguageInApplicationName(application, "en-us");
+                application = this.ReplaceLanguageInApplicationName(application, "de");
+                application = this.ReplaceLanguageInApplicationName(application, "English");
+                application = this.ReplaceLanguageInApplicationName(application, "Français");
+                application = this.ReplaceLanguageInApplicationName(application, "Deutsch");
+                application = this.ReplaceLanguageInApplicationName(application, "German");
+                application = this.ReplaceLanguageInApplicationName(application, "deu");
+                application = this.ReplaceLanguageInApplicationName(application, "enu");
+                application = this.ReplaceLanguageInApplicationName(application, "čeština");
+                application = this.ReplaceLanguageInApplicationName(application, "CHS");
+                application = this.ReplaceLanguageInApplicationName(application, "CSY");
+                application = this.ReplaceLanguageInApplicationName(application, "FIN");
+                application = this.ReplaceLanguageInApplicationName(application, "FRA");
+                application = this.ReplaceLanguageInApplicationName(application, "KOR");
+                application = this.ReplaceLanguageInApplicationName(application, "NOR");
+                application = this.ReplaceLanguageInApplicationName(application, "suomi");
+                application = this.ReplaceLanguageInApplicationName(application, "한국어");
+                application = this.ReplaceLanguageInApplicationName(application, "简体中文");
             }
 
             application = Regex.Replace(application, @"[ ]{2,}", " ");
             return application.Trim();
         }
 
-        private string ReplaceLanuageInApplicationName(string applicationName, string lang)
+        private string ReplaceLanguageInApplicationName(string applicationName, string lang)
         {
             // A tag only matches after a space and must end at a space or at the end of the
             // string, so "de" inside "Code" is left alone. It becomes one space, so the words
